@@ -1,0 +1,2 @@
+// C# takes no internal _Main as its entry point.
+_SmallBasicProgram._Main();
